@@ -311,11 +311,40 @@ namespace Dorlalix.P5.Interop.Express {
         }
 
         /// <summary>
+        /// The events of IUiErAnalyzerEvents_Event, forwarded to the add_ and remove_ methods
+        /// above, which C# does not take as the accessors of an interface's events.
+        /// </summary>
+        event IUiErAnalyzerEvents_OnBeforeExecuteEventHandler IUiErAnalyzerEvents_Event.OnBeforeExecute { add { add_OnBeforeExecute(value); } remove { remove_OnBeforeExecute(value); } }
+        event IUiErAnalyzerEvents_OnAfterExecuteEventHandler IUiErAnalyzerEvents_Event.OnAfterExecute { add { add_OnAfterExecute(value); } remove { remove_OnAfterExecute(value); } }
+        event IUiErAnalyzerEvents_OnLayoutChangedEventHandler IUiErAnalyzerEvents_Event.OnLayoutChanged { add { add_OnLayoutChanged(value); } remove { remove_OnLayoutChanged(value); } }
+        event IUiErAnalyzerEvents_OnSelectionChangedEventHandler IUiErAnalyzerEvents_Event.OnSelectionChanged { add { add_OnSelectionChanged(value); } remove { remove_OnSelectionChanged(value); } }
+
+        /// <summary>
         /// Dispose calls Finalize and then suppresses finalization, so the cleanup runs only once.
         /// </summary>
         public void Dispose() {
             Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose runs: when a connection point is held, every sink in the list
+        /// is unadvised by its cookie and the connection point is released. It takes the monitor
+        /// as the other members do, and lets no exception out, as finalization code must not.
+        /// </summary>
+        private void Finalize() {
+            Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    foreach (IUiErAnalyzerEvents_SinkHelper SinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            } catch (Exception) {
+            } finally {
+                Monitor.Exit(this);
+            }
         }
     }
 }

@@ -504,6 +504,59 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
         [In]
         [MarshalAs(UnmanagedType.Interface)]
         LanerBoxMethodSettings Settings);
+
+    /// <summary>
+    /// The events of ILanerBoxEvents_Event, served by the runtime through its provider.
+    /// </summary>
+    public virtual extern event ILanerBoxEvents_OnEnterEventHandler OnEnter;
+    public virtual extern event ILanerBoxEvents_OnExitEventHandler OnExit;
+    public virtual extern event ILanerBoxEvents_OnKeyDownEventHandler OnKeyDown;
+    public virtual extern event ILanerBoxEvents_OnKeyPressEventHandler OnKeyPress;
+    public virtual extern event ILanerBoxEvents_OnKeyUpEventHandler OnKeyUp;
+    public virtual extern event ILanerBoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+    public virtual extern event ILanerBoxEvents_OnClickEventHandler OnClick;
+    public virtual extern event ILanerBoxEvents_OnDblClickEventHandler OnDblClick;
+    public virtual extern event ILanerBoxEvents_OnMouseDownEventHandler OnMouseDown;
+    public virtual extern event ILanerBoxEvents_OnMouseUpEventHandler OnMouseUp;
+    public virtual extern event ILanerBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+    public virtual extern event ILanerBoxEvents_OnDragDropEventHandler OnDragDrop;
+    public virtual extern event ILanerBoxEvents_OnDragEnterEventHandler OnDragEnter;
+    public virtual extern event ILanerBoxEvents_OnDragLeaveEventHandler OnDragLeave;
+    public virtual extern event ILanerBoxEvents_OnDragOverEventHandler OnDragOver;
+    public virtual extern event ILanerBoxEvents_OnBeginDragEventHandler OnBeginDrag;
+    public virtual extern event ILanerBoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
+    public virtual extern event ILanerBoxEvents_OnCellClickEventHandler OnCellClick;
+    public virtual extern event ILanerBoxEvents_OnRowClickEventHandler OnRowClick;
+    public virtual extern event ILanerBoxEvents_OnColumnClickEventHandler OnColumnClick;
+    public virtual extern event ILanerBoxEvents_OnTableClickEventHandler OnTableClick;
+    public virtual extern event ILanerBoxEvents_OnBeforeEditEventHandler OnBeforeEdit;
+    public virtual extern event ILanerBoxEvents_OnAfterEditEventHandler OnAfterEdit;
+    public virtual extern event ILanerBoxEvents_OnHyperlinkClickEventHandler OnHyperlinkClick;
+    public virtual extern event ILanerBoxEvents_OnSelectionChangeEventHandler OnSelectionChange;
+    public virtual extern event ILanerBoxEvents_OnScaleChangeEventHandler OnScaleChange;
+    public virtual extern event ILanerBoxEvents_OnCellPictureClickEventHandler OnCellPictureClick;
+    public virtual extern event ILanerBoxEvents_OnCellChangeEventHandler OnCellChange;
+    public virtual extern event ILanerBoxEvents_OnBeforeCellChangeEventHandler OnBeforeCellChange;
+    public virtual extern event ILanerBoxEvents_OnProtectionFailEventHandler OnProtectionFail;
+    public virtual extern event ILanerBoxEvents_OnAutoFilterEventHandler OnAutoFilter;
+    public virtual extern event ILanerBoxEvents_OnObjectActivateEventHandler OnObjectActivate;
+    public virtual extern event ILanerBoxEvents_OnBeforeCellsChangeEventHandler OnBeforeCellsChange;
+    public virtual extern event ILanerBoxEvents_OnCellsChangeEventHandler OnCellsChange;
+    public virtual extern event ILanerBoxEvents_OnBeginSelectionChangeEventHandler OnBeginSelectionChange;
+    public virtual extern event ILanerBoxEvents_OnEndSelectionChangeEventHandler OnEndSelectionChange;
+    public virtual extern event ILanerBoxEvents_OnChangeCellContentEventHandler OnChangeCellContent;
+    public virtual extern event ILanerBoxEvents_OnLanerChangeEventHandler OnLanerChange;
+    public virtual extern event ILanerBoxEvents_OnStartExecuteEventHandler OnStartExecute;
+    public virtual extern event ILanerBoxEvents_OnFinishExecuteEventHandler OnFinishExecute;
+    public virtual extern event ILanerBoxEvents_OnLanerCellChangeEventHandler OnLanerCellChange;
+    public virtual extern event ILanerBoxEvents_OnAddSerieEventHandler OnAddSerie;
+    public virtual extern event ILanerBoxEvents_OnRemoveSerieEventHandler OnRemoveSerie;
+    public virtual extern event ILanerBoxEvents_OnMoveSerieEventHandler OnMoveSerie;
+    public virtual extern event ILanerBoxEvents_OnAddAttributeEventHandler OnAddAttribute;
+    public virtual extern event ILanerBoxEvents_OnRemoveAttributeEventHandler OnRemoveAttribute;
+    public virtual extern event ILanerBoxEvents_OnMoveAttributeEventHandler OnMoveAttribute;
+    public virtual extern event ILanerBoxEvents_OnChangeModeEventHandler OnChangeMode;
+    public virtual extern event ILanerBoxEvents_OnChangePinnedSeriesEventHandler OnChangePinnedSeries;
 }
 
 /// <summary>

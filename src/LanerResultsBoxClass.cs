@@ -307,5 +307,27 @@ namespace Dorlalix.P5.Interop.Express
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(316)]
 		public virtual extern void Refresh();
+
+		/// <summary>
+		/// The events of ILanerResultsBoxEvents_Event, served by the runtime through its provider.
+		/// </summary>
+		public virtual extern event ILanerResultsBoxEvents_OnEnterEventHandler OnEnter;
+		public virtual extern event ILanerResultsBoxEvents_OnExitEventHandler OnExit;
+		public virtual extern event ILanerResultsBoxEvents_OnKeyDownEventHandler OnKeyDown;
+		public virtual extern event ILanerResultsBoxEvents_OnKeyPressEventHandler OnKeyPress;
+		public virtual extern event ILanerResultsBoxEvents_OnKeyUpEventHandler OnKeyUp;
+		public virtual extern event ILanerResultsBoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+		public virtual extern event ILanerResultsBoxEvents_OnClickEventHandler OnClick;
+		public virtual extern event ILanerResultsBoxEvents_OnDblClickEventHandler OnDblClick;
+		public virtual extern event ILanerResultsBoxEvents_OnMouseDownEventHandler OnMouseDown;
+		public virtual extern event ILanerResultsBoxEvents_OnMouseUpEventHandler OnMouseUp;
+		public virtual extern event ILanerResultsBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+		public virtual extern event ILanerResultsBoxEvents_OnDragDropEventHandler OnDragDrop;
+		public virtual extern event ILanerResultsBoxEvents_OnDragEnterEventHandler OnDragEnter;
+		public virtual extern event ILanerResultsBoxEvents_OnDragLeaveEventHandler OnDragLeave;
+		public virtual extern event ILanerResultsBoxEvents_OnDragOverEventHandler OnDragOver;
+		public virtual extern event ILanerResultsBoxEvents_OnBeginDragEventHandler OnBeginDrag;
+		public virtual extern event ILanerResultsBoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
+		public virtual extern event ILanerResultsBoxEvents_OnCopyStatisticsEventHandler OnCopyStatistics;
 	}
 }

@@ -217,5 +217,26 @@ namespace Dorlalix.P5.Interop.Express
         [TypeLibFunc(1)]
         [SpecialName]
         public extern virtual bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
+
+        /// <summary>
+        /// The events of ISeriesTransformationBoxEvents_Event, served by the runtime through its provider.
+        /// </summary>
+        public virtual extern event ISeriesTransformationBoxEvents_OnEnterEventHandler OnEnter;
+        public virtual extern event ISeriesTransformationBoxEvents_OnExitEventHandler OnExit;
+        public virtual extern event ISeriesTransformationBoxEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event ISeriesTransformationBoxEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event ISeriesTransformationBoxEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event ISeriesTransformationBoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+        public virtual extern event ISeriesTransformationBoxEvents_OnClickEventHandler OnClick;
+        public virtual extern event ISeriesTransformationBoxEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event ISeriesTransformationBoxEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event ISeriesTransformationBoxEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event ISeriesTransformationBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event ISeriesTransformationBoxEvents_OnDragDropEventHandler OnDragDrop;
+        public virtual extern event ISeriesTransformationBoxEvents_OnDragEnterEventHandler OnDragEnter;
+        public virtual extern event ISeriesTransformationBoxEvents_OnDragLeaveEventHandler OnDragLeave;
+        public virtual extern event ISeriesTransformationBoxEvents_OnDragOverEventHandler OnDragOver;
+        public virtual extern event ISeriesTransformationBoxEvents_OnBeginDragEventHandler OnBeginDrag;
+        public virtual extern event ISeriesTransformationBoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
     }
 }

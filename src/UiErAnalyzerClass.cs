@@ -128,5 +128,13 @@ namespace Dorlalix.P5.Interop.Express
 
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual Dorlalix.P5.Interop.Drawing.IGxDocument GetDocument();
+
+        /// <summary>
+        /// The events of IUiErAnalyzerEvents_Event, served by the runtime through its provider.
+        /// </summary>
+        public virtual extern event IUiErAnalyzerEvents_OnBeforeExecuteEventHandler OnBeforeExecute;
+        public virtual extern event IUiErAnalyzerEvents_OnAfterExecuteEventHandler OnAfterExecute;
+        public virtual extern event IUiErAnalyzerEvents_OnLayoutChangedEventHandler OnLayoutChanged;
+        public virtual extern event IUiErAnalyzerEvents_OnSelectionChangedEventHandler OnSelectionChanged;
     }
 }

@@ -1,0 +1,14 @@
+namespace Dorlalix.P5.Interop.Express
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Coclass interface of the analyzer's grid view.
+    /// </summary>
+    [ComImport]
+    [Guid("ACE44B06-23ED-4036-9FF0-064D455EFE48")]
+    [CoClass(typeof(EaxGridClass))]
+    public interface EaxGrid : IEaxGrid
+    {
+    }
+}

@@ -1,0 +1,87 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Forms;
+
+namespace Dorlalix.P5.Interop.Express
+{
+	/// <summary>
+	/// Event interface of the series transformation box: the 17 control events, each with the
+	/// DispId that ILanerResultsBoxEvents gives the same event. Its connection point is the one
+	/// ISeriesTransformationBoxEvents_EventProvider asks for.
+	/// </summary>
+	[Guid("ACE44B23-23ED-4036-9FF0-064D455EFE48")]
+	[TypeLibType(4160)]
+	[DefaultMember("OnEnter")]
+	[ComImport]
+	public interface ISeriesTransformationBoxEvents : IControlEvents
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		void OnEnter([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] EventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		void OnExit([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] EventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		void OnKeyDown([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] KeyEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		void OnKeyPress([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] KeyPressEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		void OnKeyUp([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] KeyEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		void OnMouseWheel([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] MouseWheelEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(6)]
+		void OnClick([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(7)]
+		void OnDblClick([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(8)]
+		void OnMouseDown([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] MouseClickEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(9)]
+		void OnMouseUp([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] MouseClickEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(10)]
+		void OnMouseMove([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(11)]
+		void OnDragDrop([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(12)]
+		void OnDragEnter([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(13)]
+		void OnDragLeave([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] EventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(14)]
+		void OnDragOver([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(17)]
+		void OnBeginDrag([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] BeginDragEventArgs Args);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(18)]
+		void OnKeyPreview([In][MarshalAs(UnmanagedType.IDispatch)] object Sender, [In][MarshalAs(UnmanagedType.Interface)] KeyPreviewEventArgs Args);
+	}
+}

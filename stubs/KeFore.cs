@@ -1,0 +1,7 @@
+// Stand-in for the platform's interop assembly Dorlalix.P5.Interop.KeFore, which can't be had here.
+// The types are empty: this project only names them.
+namespace Dorlalix.P5.Interop.KeFore
+{
+    public interface IUiMetabaseObject { }
+    public interface DocumentBase { }
+}
