@@ -55,5 +55,34 @@ namespace Dorlalix.P5.Interop.Express
         event Dorlalix.P5.Interop.Express.ILanerBoxEvents_OnMoveAttributeEventHandler Dorlalix.P5.Interop.Express.ILanerBoxEvents_Event.OnMoveAttribute { add { add_OnMoveAttribute(value); } remove { remove_OnMoveAttribute(value); } }
         event Dorlalix.P5.Interop.Express.ILanerBoxEvents_OnChangeModeEventHandler Dorlalix.P5.Interop.Express.ILanerBoxEvents_Event.OnChangeMode { add { add_OnChangeMode(value); } remove { remove_OnChangeMode(value); } }
         event Dorlalix.P5.Interop.Express.ILanerBoxEvents_OnChangePinnedSeriesEventHandler Dorlalix.P5.Interop.Express.ILanerBoxEvents_Event.OnChangePinnedSeries { add { add_OnChangePinnedSeries(value); } remove { remove_OnChangePinnedSeries(value); } }
+
+        /// <summary>
+        /// The destructor, which Dispose also runs by reflection as the non-public Finalize: when a
+        /// connection point is held, every sink in the list is unadvised by its cookie and the
+        /// connection point is released. It takes the monitor as the other members do, and lets no
+        /// exception out, as finalization code must not.
+        /// </summary>
+        ~ILanerBoxEvents_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_ConnectionPoint)
+                {
+                    foreach (Dorlalix.P5.Interop.Express.ILanerBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }

@@ -1218,9 +1218,39 @@ namespace Dorlalix.P5.Interop.Express
             }
         }
 
+        /// <summary>
+        /// Runs the cleanup below, then suppresses finalization, as the sibling providers do.
+        /// </summary>
         public void Dispose()
         {
+            Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// When a connection point is held, every sink in the list is unadvised by its cookie and
+        /// the connection point is released. It takes the monitor as the accessors do, and lets no
+        /// exception out, as finalization code must not.
+        /// </summary>
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (ISeriesTransformationBoxEvents_SinkHelper Sink in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }
