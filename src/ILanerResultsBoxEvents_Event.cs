@@ -7,6 +7,7 @@ namespace Dorlalix.P5.Interop.Express
     /// A user hooks a handler with +=, and the runtime hands the subscription to the provider that
     /// ComEventInterface names, which advises a sink on the COM object's connection point.
     /// </summary>
+    [ComEventInterface(typeof(ILanerResultsBoxEvents), typeof(ILanerResultsBoxEvents_EventProvider))]
     [ComVisible(false)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ILanerResultsBoxEvents_Event

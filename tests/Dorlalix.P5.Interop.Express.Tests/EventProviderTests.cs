@@ -14,13 +14,18 @@ namespace Dorlalix.P5.Interop.Express.Tests
             typeof(IUiErAnalyzerEvents_Event),
             typeof(ILanerBoxEvents_Event),
             typeof(ISeriesTransformationBoxEvents_Event),
+            typeof(ILanerResultsBoxEvents_Event),
         };
 
-        /// <summary>The method-style provider and the accessor-style one.</summary>
+        /// <summary>
+        /// The method-style provider, the accessor-style one, and the one whose accessors share
+        /// an add and a remove.
+        /// </summary>
         public static TheoryData<Type> ProviderForms => new TheoryData<Type>
         {
             typeof(ILanerBoxEvents_Event),
             typeof(ISeriesTransformationBoxEvents_Event),
+            typeof(ILanerResultsBoxEvents_Event),
         };
 
         [Theory]
