@@ -85,8 +85,9 @@ namespace Dorlalix.P5.Interop.Express
                     for (int i = 0; i < len; ++i)
                     {
                         ILanerResultsBoxEvents_SinkHelper Sink = (ILanerResultsBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        Delegate sinkDelegate = hooked(Sink);
 
-                        if (hooked(Sink) != null && hooked(Sink).Equals(value) == true)
+                        if (sinkDelegate != null && sinkDelegate.Equals(value) == true)
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
