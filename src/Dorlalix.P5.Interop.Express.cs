@@ -206,12 +206,12 @@ public interface IEaxAnalyzerOptions
 }
 
 /// <summary>
-/// This interface is IUnknown-only and restricted, so late-bound script cannot reach it. DispIds
-/// here only mirror the type library.
+/// This interface is dual and restricted, so late-bound script cannot reach it; early-bound calls
+/// bind by vtable order after IDispatch's slots.
 /// </summary>
 [ComImport()]
 [GuidAttribute("ACE44B41-23ED-4036-9FF0-064D455EFE48")]
-[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
+[InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
 [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FRestricted)]
 public interface IEaxBeforeExportResult
 {

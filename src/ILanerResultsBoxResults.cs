@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 namespace Dorlalix.P5.Interop.Express
 {
 	/// <summary>
-	/// Entry point to the three result sets. InterfaceType(1) makes it dual, so members are bound
+	/// Entry point to the three result sets. The interface is dual, so members are bound
 	/// by vtable order as well as by DispId.
 	/// </summary>
 	[Guid("ACE44B37-23ED-4036-9FF0-064D455EFE48")]
 	[TypeLibType(64)]
-	[InterfaceType(1)]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	[ComImport]
 	public interface ILanerResultsBoxResults
 	{
