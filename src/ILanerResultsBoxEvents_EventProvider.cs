@@ -25,9 +25,9 @@ namespace Dorlalix.P5.Interop.Express
         /// Only casts the argument, so a source that is no IConnectionPointContainer fails here
         /// with InvalidCastException.
         /// </summary>
-        public ILanerResultsBoxEvents_EventProvider(Object A_1)
+        public ILanerResultsBoxEvents_EventProvider(Object eventSource)
         {
-            m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+            m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
         }
 
         /// <summary>

@@ -59,111 +59,111 @@ namespace Dorlalix.P5.Interop.Express {
         /// Each method calls its own event's delegate with the sender and arguments it got, and
         /// does nothing when no delegate is set.
         /// </summary>
-        public void OnEnter(Object A_1, Forms.EventArgs A_2) {
+        public void OnEnter(Object sender, Forms.EventArgs args) {
             if (m_OnEnterDelegate != null) {
-                m_OnEnterDelegate(A_1, A_2);
+                m_OnEnterDelegate(sender, args);
             }
         }
 
-        public void OnExit(Object A_1, Forms.EventArgs A_2) {
+        public void OnExit(Object sender, Forms.EventArgs args) {
             if (m_OnExitDelegate != null) {
-                m_OnExitDelegate(A_1, A_2);
+                m_OnExitDelegate(sender, args);
             }
         }
 
-        public void OnKeyDown(Object A_1, Forms.KeyEventArgs A_2) {
+        public void OnKeyDown(Object sender, Forms.KeyEventArgs args) {
             if (m_OnKeyDownDelegate != null) {
-                m_OnKeyDownDelegate(A_1, A_2);
+                m_OnKeyDownDelegate(sender, args);
             }
         }
 
-        public void OnKeyPress(Object A_1, Forms.KeyPressEventArgs A_2) {
+        public void OnKeyPress(Object sender, Forms.KeyPressEventArgs args) {
             if (m_OnKeyPressDelegate != null) {
-                m_OnKeyPressDelegate(A_1, A_2);
+                m_OnKeyPressDelegate(sender, args);
             }
         }
 
-        public void OnKeyUp(Object A_1, Forms.KeyEventArgs A_2) {
+        public void OnKeyUp(Object sender, Forms.KeyEventArgs args) {
             if (m_OnKeyUpDelegate != null) {
-                m_OnKeyUpDelegate(A_1, A_2);
+                m_OnKeyUpDelegate(sender, args);
             }
         }
 
-        public void OnMouseWheel(Object A_1, Forms.MouseWheelEventArgs A_2) {
+        public void OnMouseWheel(Object sender, Forms.MouseWheelEventArgs args) {
             if (m_OnMouseWheelDelegate != null) {
-                m_OnMouseWheelDelegate(A_1, A_2);
+                m_OnMouseWheelDelegate(sender, args);
             }
         }
 
-        public void OnClick(Object A_1, Forms.MouseEventArgs A_2) {
+        public void OnClick(Object sender, Forms.MouseEventArgs args) {
             if (m_OnClickDelegate != null) {
-                m_OnClickDelegate(A_1, A_2);
+                m_OnClickDelegate(sender, args);
             }
         }
 
-        public void OnDblClick(Object A_1, Forms.MouseEventArgs A_2) {
+        public void OnDblClick(Object sender, Forms.MouseEventArgs args) {
             if (m_OnDblClickDelegate != null) {
-                m_OnDblClickDelegate(A_1, A_2);
+                m_OnDblClickDelegate(sender, args);
             }
         }
 
-        public void OnMouseDown(Object A_1, Forms.MouseClickEventArgs A_2) {
+        public void OnMouseDown(Object sender, Forms.MouseClickEventArgs args) {
             if (m_OnMouseDownDelegate != null) {
-                m_OnMouseDownDelegate(A_1, A_2);
+                m_OnMouseDownDelegate(sender, args);
             }
         }
 
-        public void OnMouseUp(Object A_1, Forms.MouseClickEventArgs A_2) {
+        public void OnMouseUp(Object sender, Forms.MouseClickEventArgs args) {
             if (m_OnMouseUpDelegate != null) {
-                m_OnMouseUpDelegate(A_1, A_2);
+                m_OnMouseUpDelegate(sender, args);
             }
         }
 
-        public void OnMouseMove(Object A_1, Forms.MouseEventArgs A_2) {
+        public void OnMouseMove(Object sender, Forms.MouseEventArgs args) {
             if (m_OnMouseMoveDelegate != null) {
-                m_OnMouseMoveDelegate(A_1, A_2);
+                m_OnMouseMoveDelegate(sender, args);
             }
         }
 
-        public void OnDragDrop(Object A_1, Forms.DragEventArgs A_2) {
+        public void OnDragDrop(Object sender, Forms.DragEventArgs args) {
             if (m_OnDragDropDelegate != null) {
-                m_OnDragDropDelegate(A_1, A_2);
+                m_OnDragDropDelegate(sender, args);
             }
         }
 
-        public void OnDragEnter(Object A_1, Forms.DragEventArgs A_2) {
+        public void OnDragEnter(Object sender, Forms.DragEventArgs args) {
             if (m_OnDragEnterDelegate != null) {
-                m_OnDragEnterDelegate(A_1, A_2);
+                m_OnDragEnterDelegate(sender, args);
             }
         }
 
-        public void OnDragLeave(Object A_1, Forms.EventArgs A_2) {
+        public void OnDragLeave(Object sender, Forms.EventArgs args) {
             if (m_OnDragLeaveDelegate != null) {
-                m_OnDragLeaveDelegate(A_1, A_2);
+                m_OnDragLeaveDelegate(sender, args);
             }
         }
 
-        public void OnDragOver(Object A_1, Forms.DragEventArgs A_2) {
+        public void OnDragOver(Object sender, Forms.DragEventArgs args) {
             if (m_OnDragOverDelegate != null) {
-                m_OnDragOverDelegate(A_1, A_2);
+                m_OnDragOverDelegate(sender, args);
             }
         }
 
-        public void OnBeginDrag(Object A_1, Forms.BeginDragEventArgs A_2) {
+        public void OnBeginDrag(Object sender, Forms.BeginDragEventArgs args) {
             if (m_OnBeginDragDelegate != null) {
-                m_OnBeginDragDelegate(A_1, A_2);
+                m_OnBeginDragDelegate(sender, args);
             }
         }
 
-        public void OnKeyPreview(Object A_1, Forms.KeyPreviewEventArgs A_2) {
+        public void OnKeyPreview(Object sender, Forms.KeyPreviewEventArgs args) {
             if (m_OnKeyPreviewDelegate != null) {
-                m_OnKeyPreviewDelegate(A_1, A_2);
+                m_OnKeyPreviewDelegate(sender, args);
             }
         }
 
-        public void OnCopyStatistics(Object A_1, LanerResultsBoxCopyEventArgs A_2) {
+        public void OnCopyStatistics(Object sender, LanerResultsBoxCopyEventArgs args) {
             if (m_OnCopyStatisticsDelegate != null) {
-                m_OnCopyStatisticsDelegate(A_1, A_2);
+                m_OnCopyStatisticsDelegate(sender, args);
             }
         }
     }

@@ -34,12 +34,12 @@ namespace Dorlalix.P5.Interop.Express
         /// added, so building a provider that is never subscribed to costs no COM calls beyond the
         /// cast.
         /// </summary>
-        public ISeriesTransformationBoxEvents_EventProvider(Object A_1)
+        public ISeriesTransformationBoxEvents_EventProvider(Object eventSource)
         {
             // An argument that does not implement IConnectionPointContainer fails here with
             // InvalidCastException. The provider is then never built, so no later code has to
             // handle a missing container.
-            m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+            m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
         }
 
         /// <summary>

@@ -28,8 +28,8 @@ namespace Dorlalix.P5.Interop.Express {
         /// The constructor only casts the source object, so a source that does not support
         /// IConnectionPointContainer fails here with an invalid cast.
         /// </summary>
-        public IUiErAnalyzerEvents_EventProvider(Object A_1) {
-            m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+        public IUiErAnalyzerEvents_EventProvider(Object eventSource) {
+            m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
         }
 
         /// <summary>
@@ -57,9 +57,9 @@ namespace Dorlalix.P5.Interop.Express {
         /// <summary>
         /// Client hook up to the OnBeforeExecuteEventHandler event
         /// </summary>
-        /// <param name="A_1">OnBeforeExecuteEventHandler ; event handler being added</param>
+        /// <param name="handler">OnBeforeExecuteEventHandler ; event handler being added</param>
         /// <returns>None</returns>
-        public void add_OnBeforeExecute(IUiErAnalyzerEvents_OnBeforeExecuteEventHandler A_1) {
+        public void add_OnBeforeExecute(IUiErAnalyzerEvents_OnBeforeExecuteEventHandler handler) {
             // Locking on this instance keeps a concurrent add and remove from racing over the list
             // and the connection point.
             Monitor.Enter(this);
@@ -76,7 +76,7 @@ namespace Dorlalix.P5.Interop.Express {
                 SinkHelper.m_dwCookie = cookie;
                 // Every handler gets its own sink and cookie, so adding the same delegate twice
                 // advises twice and needs two removes.
-                SinkHelper.m_OnBeforeExecuteDelegate = A_1;
+                SinkHelper.m_OnBeforeExecuteDelegate = handler;
                 m_aEventSinkHelpers.Add(SinkHelper);
                 return;
             } finally {
@@ -87,9 +87,9 @@ namespace Dorlalix.P5.Interop.Express {
         /// <summary>
         /// Client unhook from the OnBeforeExecuteEventHandler event
         /// </summary>
-        /// <param name="A_1">OnBeforeExecuteEventHandler ; event handler being removed</param>
+        /// <param name="handler">OnBeforeExecuteEventHandler ; event handler being removed</param>
         /// <returns>None</returns>
-        public void remove_OnBeforeExecute(IUiErAnalyzerEvents_OnBeforeExecuteEventHandler A_1) {
+        public void remove_OnBeforeExecute(IUiErAnalyzerEvents_OnBeforeExecuteEventHandler handler) {
             Monitor.Enter(this);
             try {
                 // A null list means nothing was ever added or everything was already removed, so
@@ -102,7 +102,7 @@ namespace Dorlalix.P5.Interop.Express {
                             IUiErAnalyzerEvents_SinkHelper SinkHelper = (IUiErAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[n32_I];
                             // Delegate equality compares target and method, so only the first
                             // matching sink is removed even if a handler was added more than once.
-                            if (SinkHelper.m_OnBeforeExecuteDelegate != null && SinkHelper.m_OnBeforeExecuteDelegate.Equals(A_1) == true) {
+                            if (SinkHelper.m_OnBeforeExecuteDelegate != null && SinkHelper.m_OnBeforeExecuteDelegate.Equals(handler) == true) {
                                 // The entry is removed before Unadvise, so if Unadvise throws the
                                 // sink has already left the list.
                                 m_aEventSinkHelpers.RemoveAt(n32_I);
@@ -133,9 +133,9 @@ namespace Dorlalix.P5.Interop.Express {
         /// <summary>
         /// Client hook up to the OnAfterExecuteEventHandler event
         /// </summary>
-        /// <param name="A_1">OnAfterExecuteEventHandler ; event handler being added</param>
+        /// <param name="handler">OnAfterExecuteEventHandler ; event handler being added</param>
         /// <returns>None</returns>
-        public void add_OnAfterExecute(IUiErAnalyzerEvents_OnAfterExecuteEventHandler A_1) {
+        public void add_OnAfterExecute(IUiErAnalyzerEvents_OnAfterExecuteEventHandler handler) {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
@@ -146,7 +146,7 @@ namespace Dorlalix.P5.Interop.Express {
                 Int32 cookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_OnAfterExecuteDelegate = A_1;
+                SinkHelper.m_OnAfterExecuteDelegate = handler;
                 m_aEventSinkHelpers.Add(SinkHelper);
                 return;
             } finally {
@@ -157,9 +157,9 @@ namespace Dorlalix.P5.Interop.Express {
         /// <summary>
         /// Client unhook from the OnAfterExecuteEventHandler event
         /// </summary>
-        /// <param name="A_1">OnAfterExecuteEventHandler ; event handler being removed</param>
+        /// <param name="handler">OnAfterExecuteEventHandler ; event handler being removed</param>
         /// <returns>None</returns>
-        public void remove_OnAfterExecute(IUiErAnalyzerEvents_OnAfterExecuteEventHandler A_1) {
+        public void remove_OnAfterExecute(IUiErAnalyzerEvents_OnAfterExecuteEventHandler handler) {
             Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
@@ -170,7 +170,7 @@ namespace Dorlalix.P5.Interop.Express {
                             IUiErAnalyzerEvents_SinkHelper SinkHelper = (IUiErAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[n32_I];
                             // Works like the before-execute removal, but matches on the
                             // after-execute delegate, so sinks holding other events are skipped.
-                            if (SinkHelper.m_OnAfterExecuteDelegate != null && SinkHelper.m_OnAfterExecuteDelegate.Equals(A_1) == true) {
+                            if (SinkHelper.m_OnAfterExecuteDelegate != null && SinkHelper.m_OnAfterExecuteDelegate.Equals(handler) == true) {
                                 m_aEventSinkHelpers.RemoveAt(n32_I);
                                 m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                                 if (1 >= n32_Count) {
@@ -193,9 +193,9 @@ namespace Dorlalix.P5.Interop.Express {
         /// <summary>
         /// Client hook up to the OnLayoutChangedEventHandler event
         /// </summary>
-        /// <param name="A_1">OnLayoutChangedEventHandler ; event handler being added</param>
+        /// <param name="handler">OnLayoutChangedEventHandler ; event handler being added</param>
         /// <returns>None</returns>
-        public void add_OnLayoutChanged(IUiErAnalyzerEvents_OnLayoutChangedEventHandler A_1) {
+        public void add_OnLayoutChanged(IUiErAnalyzerEvents_OnLayoutChangedEventHandler handler) {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
@@ -206,7 +206,7 @@ namespace Dorlalix.P5.Interop.Express {
                 Int32 cookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_OnLayoutChangedDelegate = A_1;
+                SinkHelper.m_OnLayoutChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(SinkHelper);
                 return;
             } finally {
@@ -217,9 +217,9 @@ namespace Dorlalix.P5.Interop.Express {
         /// <summary>
         /// Client unhook from the OnLayoutChangedEventHandler event
         /// </summary>
-        /// <param name="A_1">OnLayoutChangedEventHandler ; event handler being removed</param>
+        /// <param name="handler">OnLayoutChangedEventHandler ; event handler being removed</param>
         /// <returns>None</returns>
-        public void remove_OnLayoutChanged(IUiErAnalyzerEvents_OnLayoutChangedEventHandler A_1) {
+        public void remove_OnLayoutChanged(IUiErAnalyzerEvents_OnLayoutChangedEventHandler handler) {
             Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
@@ -230,7 +230,7 @@ namespace Dorlalix.P5.Interop.Express {
                             IUiErAnalyzerEvents_SinkHelper SinkHelper = (IUiErAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[n32_I];
                             // Each sink holds a single delegate, so only sinks created by the
                             // layout-changed add can match here.
-                            if (SinkHelper.m_OnLayoutChangedDelegate != null && SinkHelper.m_OnLayoutChangedDelegate.Equals(A_1) == true) {
+                            if (SinkHelper.m_OnLayoutChangedDelegate != null && SinkHelper.m_OnLayoutChangedDelegate.Equals(handler) == true) {
                                 m_aEventSinkHelpers.RemoveAt(n32_I);
                                 m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                                 if (1 >= n32_Count) {
@@ -253,9 +253,9 @@ namespace Dorlalix.P5.Interop.Express {
         /// <summary>
         /// Client hook up to the OnSelectionChangedEventHandler event
         /// </summary>
-        /// <param name="A_1">OnSelectionChangedEventHandler ; event handler being added</param>
+        /// <param name="handler">OnSelectionChangedEventHandler ; event handler being added</param>
         /// <returns>None</returns>
-        public void add_OnSelectionChanged(IUiErAnalyzerEvents_OnSelectionChangedEventHandler A_1) {
+        public void add_OnSelectionChanged(IUiErAnalyzerEvents_OnSelectionChangedEventHandler handler) {
             Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
@@ -266,7 +266,7 @@ namespace Dorlalix.P5.Interop.Express {
                 Int32 cookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_OnSelectionChangedDelegate = A_1;
+                SinkHelper.m_OnSelectionChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(SinkHelper);
                 return;
             } finally {
@@ -277,9 +277,9 @@ namespace Dorlalix.P5.Interop.Express {
         /// <summary>
         /// Client unhook from the OnSelectionChangedEventHandler event
         /// </summary>
-        /// <param name="A_1">OnSelectionChangedEventHandler ; event handler being removed</param>
+        /// <param name="handler">OnSelectionChangedEventHandler ; event handler being removed</param>
         /// <returns>None</returns>
-        public void remove_OnSelectionChanged(IUiErAnalyzerEvents_OnSelectionChangedEventHandler A_1) {
+        public void remove_OnSelectionChanged(IUiErAnalyzerEvents_OnSelectionChangedEventHandler handler) {
             Monitor.Enter(this);
             try {
                 if (m_aEventSinkHelpers != null) {
@@ -290,7 +290,7 @@ namespace Dorlalix.P5.Interop.Express {
                             IUiErAnalyzerEvents_SinkHelper SinkHelper = (IUiErAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[n32_I];
                             // Once the last sink of any event type is removed, the shared
                             // connection point is released.
-                            if (SinkHelper.m_OnSelectionChangedDelegate != null && SinkHelper.m_OnSelectionChangedDelegate.Equals(A_1) == true) {
+                            if (SinkHelper.m_OnSelectionChangedDelegate != null && SinkHelper.m_OnSelectionChangedDelegate.Equals(handler) == true) {
                                 m_aEventSinkHelpers.RemoveAt(n32_I);
                                 m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                                 if (1 >= n32_Count) {

@@ -36,15 +36,15 @@ namespace Dorlalix.P5.Interop.Express {
         /// Events are raised on whatever thread the COM source calls from, and delegate exceptions
         /// pass back to that caller.
         /// </summary>
-        public void OnBeforeExecute(UiErAnalyzer A_1, Forms.EventArgs A_2) {
+        public void OnBeforeExecute(UiErAnalyzer sender, Forms.EventArgs args) {
             if (m_OnBeforeExecuteDelegate != null) {
-                m_OnBeforeExecuteDelegate(A_1, A_2);
+                m_OnBeforeExecuteDelegate(sender, args);
             }
         }
 
-        public void OnAfterExecute(UiErAnalyzer A_1, Forms.EventArgs A_2) {
+        public void OnAfterExecute(UiErAnalyzer sender, Forms.EventArgs args) {
             if (m_OnAfterExecuteDelegate != null) {
-                m_OnAfterExecuteDelegate(A_1, A_2);
+                m_OnAfterExecuteDelegate(sender, args);
             }
         }
 
@@ -52,15 +52,15 @@ namespace Dorlalix.P5.Interop.Express {
         /// Layout and selection events carry analyzer event arguments instead of plain form event
         /// arguments.
         /// </summary>
-        public void OnLayoutChanged(UiErAnalyzer A_1, UiErAnalyzerEventArgs A_2) {
+        public void OnLayoutChanged(UiErAnalyzer sender, UiErAnalyzerEventArgs args) {
             if (m_OnLayoutChangedDelegate != null) {
-                m_OnLayoutChangedDelegate(A_1, A_2);
+                m_OnLayoutChangedDelegate(sender, args);
             }
         }
 
-        public void OnSelectionChanged(UiErAnalyzer A_1, UiErAnalyzerEventArgs A_2) {
+        public void OnSelectionChanged(UiErAnalyzer sender, UiErAnalyzerEventArgs args) {
             if (m_OnSelectionChangedDelegate != null) {
-                m_OnSelectionChangedDelegate(A_1, A_2);
+                m_OnSelectionChangedDelegate(sender, args);
             }
         }
     }
