@@ -38,7 +38,6 @@ namespace Dorlalix.P5.Interop.Express
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // The 16 bytes are read in the Guid(byte[]) layout and name the outgoing event
             // interface whose connection point is requested. Changing any byte asks the container
             // for a different connection point.
@@ -46,8 +45,7 @@ namespace Dorlalix.P5.Interop.Express
             // The ComTypes signature returns void, so a failing HRESULT, such as when the source
             // does not support this interface, comes back as an exception. It propagates out of
             // the add method with both fields still null, and the next add tries again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out m_ConnectionPoint);
             // Created only after the lookup succeeded, so a failed lookup can never leave a list
             // without a connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -37,10 +37,8 @@ namespace Dorlalix.P5.Interop.Express
         /// </summary>
         void Init()
         {
-            IConnectionPoint cPoint = null;
             Guid iid = new Guid(new byte[] { 39, 75, 228, 172, 237, 35, 54, 64, 159, 240, 6, 77, 69, 94, 254, 72 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out cPoint);
-            m_ConnectionPoint = (IConnectionPoint)cPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -48,15 +48,13 @@ namespace Dorlalix.P5.Interop.Express
         /// </summary>
         void Init()
         {
-            IConnectionPoint cPoint = null;
             // Identifies the outgoing interface whose connection point is wanted. Advise later
             // succeeds only for a sink that implements this same interface.
             Guid iid = new Guid(new byte[] { 35, 75, 228, 172, 237, 35, 54, 64, 159, 240, 6, 77, 69, 94, 254, 72 });
             // The ComTypes declaration turns a failing HRESULT into an exception, so a container
             // without this connection point throws out of the add accessor. The finally block
             // still releases the monitor.
-            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out cPoint);
-            m_ConnectionPoint = (IConnectionPoint)cPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             // A new list on every Init means sinks from before a release are never mixed with
             // sinks on the new connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

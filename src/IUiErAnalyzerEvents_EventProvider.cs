@@ -39,7 +39,6 @@ namespace Dorlalix.P5.Interop.Express {
         private void Init() {
             // Init runs under the caller's lock and looks up the connection point for the event
             // interface identified by the GUID below.
-            IConnectionPoint CP = null;
             Guid uuid = new Guid(new byte[] {  
                                   0x16, 0x4b, 0xe4, 0xac, 
                                   0xed, 0x23, 0x36, 0x40, 
@@ -48,8 +47,7 @@ namespace Dorlalix.P5.Interop.Express {
 
             // If the source has no connection point for this GUID, the COM call fails and the
             // exception reaches the subscriber.
-            m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out CP);
-            m_ConnectionPoint = (IConnectionPoint)CP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out m_ConnectionPoint);
             // Creating the list here means every later add can append without checking it for
             // null.
             m_aEventSinkHelpers = new ArrayList();

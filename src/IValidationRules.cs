@@ -5,7 +5,7 @@ namespace Dorlalix.P5.Interop.Express
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("ACE44B29-23ED-4036-9FF0-064D455EFE48")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IValidationRules
     {
         
