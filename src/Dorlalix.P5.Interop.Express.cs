@@ -65,11 +65,11 @@ public interface IEaxAnalyzer
     /// other, so load with the counterpart of the method that saved it.
     /// </summary>
     [DispId(160)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     void SaveCubeToStdStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Dimensions.IDimSelectionSet DimSelectionSet = null);
 
     [DispId(161)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     void LoadCubeFromStdStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream);
 
     /// <summary>
@@ -87,7 +87,7 @@ public interface IEaxAnalyzer
     /// marshalling.
     /// </summary>
     [DispId(180)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     void SaveToStdStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Dimensions.IDimSelectionSet DimSelectionSet = null);
 
     /// <summary>
@@ -95,7 +95,7 @@ public interface IEaxAnalyzer
     /// not affect callers that are already built.
     /// </summary>
     [DispId(181)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     void LoadFromStdStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In, ComAliasName("Dorlalix.P5.Interop.Express.EaxSaveLoadOptions")] Dorlalix.P5.Interop.Express.EaxSaveLoadOptions Options = Dorlalix.P5.Interop.Express.EaxSaveLoadOptions.sloNone);
 
     [DispId(182)]
@@ -105,7 +105,7 @@ public interface IEaxAnalyzer
     void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIOStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In, ComAliasName("Dorlalix.P5.Interop.Express.EaxSaveLoadOptions")] Dorlalix.P5.Interop.Express.EaxSaveLoadOptions Options = Dorlalix.P5.Interop.Express.EaxSaveLoadOptions.sloNone);
 
     [DispId(185)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     void ApplySelectionToFilterRange([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Pivot.IPivotFilterRange Range);
 
     [DispId(0x60020033)]
@@ -135,12 +135,12 @@ public interface IEaxAnalyzer
     /// for the same Format.
     /// </summary>
     [DispId(203)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.Interface)]
     Dorlalix.P5.Interop.Express.IEaxBeforeExportResult OnBeforeExportReport([In, MarshalAs(UnmanagedType.Interface)] Drawing.ExportFormat Format);
 
     [DispId(204)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.Interface)]
     Dorlalix.P5.Interop.Express.IEaxBeforeExportResult OnBeforeExportPrintReport([In, MarshalAs(UnmanagedType.Interface)] Drawing.ExportFormat Format);
 
@@ -148,7 +148,7 @@ public interface IEaxAnalyzer
     /// BeforeResult is the object returned by the matching OnBeforeExport call.
     /// </summary>
     [DispId(205)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     void OnAfterExportReport([In, MarshalAs(UnmanagedType.Interface)] Drawing.ExportFormat Format, [In, MarshalAs(UnmanagedType.Interface)] Express.IEaxBeforeExportResult BeforeResult);
 }
 
@@ -229,7 +229,7 @@ public interface IEaxBeforeExportResult
     Dorlalix.P5.Interop.Drawing.IGxDocumentLabel Label { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
     [DispId(108)]
-    bool IsPrintMode { [TypeLibFunc((short)1)] get; }
+    bool IsPrintMode { [TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; }
 }
 
 [ComImport()]
@@ -243,7 +243,7 @@ public interface IEaxCellStyle
     void Reset();
 
     [DispId(101)]
-    bool IsDefault { [TypeLibFunc((short)1)] get; }
+    bool IsDefault { [TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; }
 }
 
 [ComImport()]

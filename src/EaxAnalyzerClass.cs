@@ -18,7 +18,7 @@ namespace Dorlalix.P5.Interop.Express
     /// signatures, DispIds and marshaling attributes must match the type library exactly or calls
     /// fail at run time.
     /// </summary>
-    [ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("ACE44B86-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("ACE44B86-23ED-4036-9FF0-064D455EFE48")]
     public class EaxAnalyzerClass : IEaxAnalyzer, EaxAnalyzer
     {
         /// <summary>
@@ -64,27 +64,27 @@ namespace Dorlalix.P5.Interop.Express
         /// use ForeIOStreamMarshaler; the marshaler type string names a specific assembly version
         /// and key, so it must resolve at run time.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(160), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(160), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveCubeToStdStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In, MarshalAs(UnmanagedType.Interface)] IDimSelectionSet DimSelectionSet = null);
-        [DispId(0xa1), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0xa1), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void LoadCubeFromStdStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream);
         [DispId(0xa2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SaveCubeToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIOStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In, MarshalAs(UnmanagedType.Interface)] IDimSelectionSet DimSelectionSet = null);
         [DispId(0xa3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void LoadCubeFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIOStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(180), TypeLibFunc(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(180), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveToStdStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In, MarshalAs(UnmanagedType.Interface)] IDimSelectionSet DimSelectionSet = null);
         /// <summary>
         /// Options defaults to sloNone; a matching save and load pair should use the same stream
         /// marshaler kind.
         /// </summary>
-        [DispId(0xb5), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0xb5), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void LoadFromStdStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In, ComAliasName("Dorlalix.P5.Interop.Express.EaxSaveLoadOptions")] EaxSaveLoadOptions Options = EaxSaveLoadOptions.sloNone);
         [DispId(0xb6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIOStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In, MarshalAs(UnmanagedType.Interface)] IDimSelectionSet DimSelectionSet = null);
         [DispId(0xb7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIOStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Stream, [In, ComAliasName("Dorlalix.P5.Interop.Express.EaxSaveLoadOptions")] EaxSaveLoadOptions Options = EaxSaveLoadOptions.sloNone);
-        [DispId(0xb9), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0xb9), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ApplySelectionToFilterRange([In, MarshalAs(UnmanagedType.Interface)] IPivotFilterRange Range);
         /// <summary>
         /// Indexed read-only property taking a mode, queried before switching between
@@ -110,13 +110,13 @@ namespace Dorlalix.P5.Interop.Express
         /// Export hooks: the result of OnBeforeExportReport is the value passed back as
         /// BeforeResult to OnAfterExportReport.
         /// </summary>
-        [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1)]
+        [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IEaxBeforeExportResult OnBeforeExportReport([In, MarshalAs(UnmanagedType.Interface)] ExportFormat Format);
-        [TypeLibFunc(1), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IEaxBeforeExportResult OnBeforeExportPrintReport([In, MarshalAs(UnmanagedType.Interface)] ExportFormat Format);
-        [DispId(0xcd), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0xcd), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void OnAfterExportReport([In, MarshalAs(UnmanagedType.Interface)] ExportFormat Format, [In, MarshalAs(UnmanagedType.Interface)] IEaxBeforeExportResult BeforeResult);
     }
 }

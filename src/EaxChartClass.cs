@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Express
     /// <summary>
     /// Chart view wrapper; members are runtime-implemented COM calls bound by DispId.
     /// </summary>
-    [Guid("ACE44B83-23ED-4036-9FF0-064D455EFE48"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
+    [Guid("ACE44B83-23ED-4036-9FF0-064D455EFE48"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class EaxChartClass : IEaxChart, EaxChart
     {
         /// <summary>

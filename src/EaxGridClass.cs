@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Express
     /// <summary>
     /// Grid view wrapper; members are runtime-implemented COM calls bound by DispId.
     /// </summary>
-    [Guid("ACE44B84-23ED-4036-9FF0-064D455EFE48"), TypeLibType(2), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [Guid("ACE44B84-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class EaxGridClass : IEaxGrid, EaxGrid
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(60)]
@@ -26,9 +26,9 @@ namespace Dorlalix.P5.Interop.Express
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x438)]
         public virtual extern bool get_IsColumnEvaluated([In] int Column);
-        [TypeLibFunc(1), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x439)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x439)]
         public virtual extern bool get_IsVirtualCell([In] int Row, [In] int Column);
-        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1), DispId(0x43a)]
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x43a)]
         public virtual extern bool get_IsEditableCell([In] int Row, [In] int Column);
         /// <summary>
         /// Row and column names come back as BSTRs converted to managed strings.

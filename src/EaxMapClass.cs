@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Express
     /// <summary>
     /// Map view wrapper; members are runtime-implemented COM calls bound by DispId.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("ACE44B85-23ED-4036-9FF0-064D455EFE48"), TypeLibType(2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("ACE44B85-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class EaxMapClass : IEaxMap, EaxMap
     {
         [DispId(60), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -18,7 +18,7 @@ namespace Dorlalix.P5.Interop.Express
         /// </summary>
         [DispId(0x3fc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void LoadTopobaseFromFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
-        [DispId(0x44c), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x44c), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ResetVisuals();
         /// <summary>
         /// Select and Recursive both default to false, so a call with only TerritoryId passes false

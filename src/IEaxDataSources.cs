@@ -6,12 +6,12 @@ using System.Runtime.InteropServices.Expando;
 namespace Dorlalix.P5.Interop.Express
 {
     /// <summary>
-    /// COM interface imported from the component's type library. TypeLibType 4160 marks it dual and
+    /// COM interface imported from the component's type library. Its TypeLibType flags mark it dual and
     /// dispatchable, so calls go through the vtable while the DispId values keep late-bound callers
     /// working. Member order must match the vtable and must not be rearranged.
     /// </summary>
     [Guid("ace44b0e-23ed-4036-9ff0-064d455efe48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IEaxDataSources
     {
@@ -76,13 +76,12 @@ namespace Dorlalix.P5.Interop.Express
         void Refresh([In] bool PreserveParams = false);
         
         /// <summary>
-        /// TypeLibFunc(1) marks this as restricted in the type library, so scripting clients do not
-        /// see it.
+        /// FRestricted marks this as restricted in the type library, so scripting clients do not see it.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(80)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         IEaxDataSource FindById([In] [MarshalAs(UnmanagedType.BStr)] string Id);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

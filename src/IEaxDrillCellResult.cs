@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Express
     /// dimension selection that identifies it.
     /// </summary>
     [Guid("ace44b12-23ed-4036-9ff0-064d455efe48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IEaxDrillCellResult
     {

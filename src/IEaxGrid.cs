@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Express
     /// </summary>
     [ComImport]
     [Guid("ace44b06-23ed-4036-9ff0-064d455efe48")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IEaxGrid : IEaxObject
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -40,18 +40,18 @@ namespace Dorlalix.P5.Interop.Express
         bool get_IsColumnEvaluated([In] int Column);
 
         /// <summary>
-        /// Restricted through TypeLibFunc(1), so it is hidden from scripting clients.
+        /// Restricted through TypeLibFunc, so it is hidden from scripting clients.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1081)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [SpecialName]
         bool get_IsVirtualCell([In] int Row, [In] int Column);
 
         [SpecialName]
         [DispId(1082)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         bool get_IsEditableCell([In] int Row, [In] int Column);
 
         [DispId(1120)]

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Express
     /// Settings that control how the grid adjusts its layout: the mode, a minimum count of visible
     /// data columns and a maximum number of rows per cell.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("ace44b40-23ed-4036-9ff0-064d455efe48")]
     public interface IEaxGridAdjustSettings

@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Express
     /// One page header or footer, made of three aligned parts with a shared margin. It can be
     /// rendered through a printer object and persisted to a stream.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("ace44b0b-23ed-4036-9ff0-064d455efe48")]
     public interface IEaxHeader
@@ -44,7 +44,7 @@ namespace Dorlalix.P5.Interop.Express
         [DispId(1610743815)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         IEaxHeaderPrinter CreatePrinter([In] [MarshalAs(UnmanagedType.Interface)] GxPageSettings PageSettings, [In] int PagesCount, [In] [MarshalAs(UnmanagedType.BStr)] string ReportName, [In] [MarshalAs(UnmanagedType.BStr)] string FixedSelection, [In] bool IsTopHeader);
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace Dorlalix.P5.Interop.Express
         /// </summary>
         [DispId(1610743816)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IEaxHeaderPrinter CreatePrinterEx([In] [MarshalAs(UnmanagedType.Interface)] GxPageSettings PageSettings, [In] bool IsTopHeader);
 
@@ -64,7 +64,7 @@ namespace Dorlalix.P5.Interop.Express
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610743817)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void SaveToStream([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Dorlalix.P5.Interop.Express
         /// </summary>
         [DispId(1610743818)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void LoadFromStream([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
     }
 }

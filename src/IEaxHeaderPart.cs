@@ -13,7 +13,7 @@ namespace Dorlalix.P5.Interop.Express
     /// </summary>
     [Guid("ace44b0a-23ed-4036-9ff0-064d455efe48")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IEaxHeaderPart
     {
         /// <summary>
@@ -35,7 +35,7 @@ namespace Dorlalix.P5.Interop.Express
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610743814)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string CalculateText([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] int PageNumber, [In] int PagesCount, [In] [MarshalAs(UnmanagedType.BStr)] string FixedSelection);
 

@@ -7,12 +7,12 @@ using System.Runtime.InteropServices.Expando;
 namespace Dorlalix.P5.Interop.Express
 {
     /// <summary>
-    /// TypeLibType 4672 adds the restricted flag to the dual and dispatchable flags, so this type
+    /// TypeLibType adds the restricted flag to the dual and dispatchable flags, so this type
     /// is hidden from scripting clients. Obtain it from IEaxHeader.CreatePrinter or
     /// CreatePrinterEx.
     /// </summary>
     [Guid("ace44b0c-23ed-4036-9ff0-064d455efe48")]
-    [TypeLibType(4672)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IEaxHeaderPrinter
     {
@@ -28,9 +28,9 @@ namespace Dorlalix.P5.Interop.Express
         void PrintPreview([In] [MarshalAs(UnmanagedType.Interface)] GxGraphics Graphic);
 
         /// <summary>
-        /// Both accessors are restricted through TypeLibFunc(1) and share one DispId.
+        /// Both accessors are restricted through TypeLibFunc and share one DispId.
         /// </summary>
         [DispId(1610743810)]
-        bool BlackAndWhite { [DispId(1610743810)] [TypeLibFunc(1)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [param: In] [DispId(1610743810)] [TypeLibFunc(1)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+        bool BlackAndWhite { [DispId(1610743810)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [param: In] [DispId(1610743810)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
     }
 }

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Express
     /// Collection of dimension keys kept hidden in the express view. Items are addressed by
     /// zero-based position or by key, and the key is marshalled as an unsigned 32-bit value.
     /// </summary>
-    [Guid("ACE44B0F-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("ACE44B0F-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IEaxInvisibleDimensions
     {
         [DispId(0x60020000)]

@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Express
     /// Map view of the express component. It inherits Refresh from IEaxObject and must keep that
     /// method at dispatch ID 60.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("ACE44B09-23ED-4036-9FF0-064D455EFE48"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("ACE44B09-23ED-4036-9FF0-064D455EFE48"), ComImport]
     public interface IEaxMap : IEaxObject
     {
         /// <summary>
@@ -20,9 +20,9 @@ namespace Dorlalix.P5.Interop.Express
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1020)]
         void LoadTopobaseFromFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
         /// <summary>
-        /// TypeLibFunc 1 marks this as restricted, hidden from scripting clients.
+        /// FRestricted marks this as restricted, hidden from scripting clients.
         /// </summary>
-        [DispId(0x44c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [DispId(0x44c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void ResetVisuals();
         /// <summary>
         /// Both flags default to false, so a call with only the id passes Select as false. Pass

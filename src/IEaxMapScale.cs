@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Express
     /// <summary>
     /// Wrapper exposing the colour scale that a map uses.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("ACE44B1A-23ED-4036-9FF0-064D455EFE48"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("ACE44B1A-23ED-4036-9FF0-064D455EFE48"), ComImport]
     public interface IEaxMapScale
     {
         /// <summary>

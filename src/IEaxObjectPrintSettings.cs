@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Express
     /// Print options for an express object. Each property's get and set share one DispId, as COM
     /// property pairs require.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("ACE44B30-23ED-4036-9FF0-064D455EFE48"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("ACE44B30-23ED-4036-9FF0-064D455EFE48"), ComImport]
     public interface IEaxObjectPrintSettings
     {
         [DispId(0x64)]

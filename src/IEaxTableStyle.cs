@@ -8,16 +8,16 @@ namespace Dorlalix.P5.Interop.Express
     /// <summary>
     /// Table style that persists to XML elements and supports comparison and copying.
     /// </summary>
-    [Guid("ACE44B02-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("ACE44B02-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IEaxTableStyle
     {
         /// <summary>
         /// Save receives a parameter named Reader and Load one named Writer. Go by the method name,
         /// not the parameter name, when choosing the element.
         /// </summary>
-        [DispId(50), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1)]
+        [DispId(50), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Save([In, MarshalAs(UnmanagedType.Interface)] IXMLDOMElement Reader);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), DispId(60)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(60)]
         void Load([In, MarshalAs(UnmanagedType.Interface)] IXMLDOMElement Writer);
         /// <summary>
         /// Compares this style with another. Equal, Assign and Clone take the coclass type, so

@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Express
     /// Report title. Each settable property's getter and setter share one DispId, and the next
     /// property's ID skips by two to leave room for the pair.
     /// </summary>
-    [ComImport, Guid("ACE44B0D-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("ACE44B0D-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IEaxTitle
     {
         [DispId(0x60020000)]
@@ -47,27 +47,27 @@ namespace Dorlalix.P5.Interop.Express
         /// marshaler assembly must match this exact strong name and version, or binding fails at
         /// call time.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), DispId(0x6002000f)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x6002000f)]
         void SaveToStream([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
         /// <summary>
         /// Use the same marshaler as SaveToStream, so that a stream written by SaveToStream can be
         /// read back here.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), DispId(0x60020010)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x60020010)]
         void LoadFromStream([MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
         /// <summary>
         /// Returns a new title object. Assign instead overwrites this instance from another one.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), DispId(0x60020011)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(0x60020011)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IEaxTitle CreateCopy();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020012), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020012), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Assign([In, MarshalAs(UnmanagedType.Interface)] IEaxTitle Value);
         /// <summary>
         /// The getter is restricted but the setter is not, so scripting clients may be able to set
         /// this value without reading it back.
         /// </summary>
         [DispId(0x60020013)]
-        bool BlackAndWhite { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020013), TypeLibFunc((short) 1)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020013)] [param: In] set; }
+        bool BlackAndWhite { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020013), TypeLibFunc(TypeLibFuncFlags.FRestricted)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020013)] [param: In] set; }
     }
 }

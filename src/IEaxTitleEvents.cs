@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Express
     /// <summary>
     /// Event interface for title changes. Sinks implement it, and the native object calls it.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("ACE44B15-23ED-4036-9FF0-064D455EFE48"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("ACE44B15-23ED-4036-9FF0-064D455EFE48"), ComImport]
     public interface IEaxTitleEvents
     {
         /// <summary>

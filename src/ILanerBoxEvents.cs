@@ -8,12 +8,12 @@ namespace Dorlalix.P5.Interop.Express
   using Dorlalix.P5.Interop.Forms;
 
   /// <summary>
-  /// COM event sink for the workbook control. TypeLibType 4160 combines the dispatchable and hidden
+  /// COM event sink for the workbook control. TypeLibType combines the dual and dispatchable
   /// type-library flags, so events arrive through IDispatch::Invoke and are routed by DispId, not
   /// by method order or name.
   /// </summary>
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [DefaultMember("OnEnter")]
   [Guid("ACE44B25-23ED-4036-9FF0-064D455EFE48")]
   public interface ILanerBoxEvents : ITabSheetBaseEvents

@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Express {
 	/// полученных в результате выполнения анализатора
 	/// </summary>
 	[ComImport]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("ACE44B38-23ED-4036-9FF0-064D455EFE48")]
 	public interface ILanerBoxResultsBuilder {
 		/// <summary>

@@ -13,89 +13,89 @@ namespace Dorlalix.P5.Interop.Express
 	/// library exactly, or late-bound calls reach the wrong member.
 	/// </summary>
 	[Guid ("ACE44B26-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType ((short)4160)]
+	[TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ILanerResultsBox : Forms.IControl
 	{
 		[DispId (105)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		void Save ([In] [MarshalAs (UnmanagedType.Interface)] MsXml2.IXMLDOMElement XMLEl);
 
 		[DispId (106)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		void Load ([In] [MarshalAs (UnmanagedType.Interface)] MsXml2.IXMLDOMElement XMLEl);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (107)]
 		void AddChild ([In] [MarshalAs (UnmanagedType.Interface)] Forms.IComponent Child);
 
 		[DispId (108)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		void RemoveChild ([In] [MarshalAs (UnmanagedType.Interface)] Forms.IComponent Child);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (110)]
 		void BindComponents ([In] [MarshalAs (UnmanagedType.Interface)] Fore.IForeObject ForeObject);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (111)]
 		[return: MarshalAs (UnmanagedType.BStr)]
 		string GetEvent ([In] int EventDispId);
 
 		[DispId (152)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		void SetEvent ([In] int EventDispId, [In] [MarshalAs (UnmanagedType.BStr)] string EventName, [In] [MarshalAs (UnmanagedType.BStr)] string EventValue);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (113)]
 		void ResolveNames ([In] [MarshalAs (UnmanagedType.Interface)] Forms.IComponent SuperParent);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (114)]
 		[return: MarshalAs (UnmanagedType.Interface)]
 		Forms.IComponent ResolveName ([In] [MarshalAs (UnmanagedType.BStr)] string Name);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (116)]
 		void AfterLoad ();
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (118)]
 		void FreeConnectionPoint ([In] bool DoFreeComponent);
 
 		[DispId (151)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		void BeforeLoad ();
 
 		[DispId (153)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		void SetParent ([In] [MarshalAs (UnmanagedType.Interface)] Forms.IControl Parent);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (154)]
 		void SaveChildList ();
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (155)]
 		void AfterCreateForm ();
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (156)]
 		bool CheckEventAvailable ([In] int EventDispId);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (158)]
 		void TestDefault ([In] [Out] ref bool Default, [In] [Out] ref bool Cancel);
 
 		[DispId (159)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		void LockChildsUpdate ();
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (160)]
 		void UnlockChildsUpdate ();
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (161)]
 		void OnBeforeFree ();
 
@@ -118,22 +118,22 @@ namespace Dorlalix.P5.Interop.Express
 		/// 32-bit process.
 		/// </summary>
 		[DispId (226)]
-		[TypeLibFunc ((short)65)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		int SendWindowMessage ([In] int Message, [In] long wParam, [In] long lParam);
 
-		[TypeLibFunc ((short)65)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId (227)]
 		void PostWindowMessage ([In] int Message, [In] long wParam, [In] long lParam);
 
 		[DispId (228)]
-		[TypeLibFunc ((short)65)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		void InternalPreRecreateWindow ();
 
 		[DispId (229)]
-		[TypeLibFunc ((short)65)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		void InternalPostRecreateWindow ();
 
-		[TypeLibFunc ((short)65)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId (230)]
 		bool WantProcessMouseMessage ([In] int X, [In] int Y);
 
@@ -147,7 +147,7 @@ namespace Dorlalix.P5.Interop.Express
 		[DispId (250)]
 		void SetFocus ();
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (251)]
 		void LockAlign ([In] bool Value);
 
@@ -155,11 +155,11 @@ namespace Dorlalix.P5.Interop.Express
 		/// Returns the rectangle by value as a tagRECT struct rather than through an interface.
 		/// </summary>
 		[DispId (253)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		Forms.tagRECT GetRect ();
 
 		[DispId (255)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		bool PreTranslateMessage ([In] IntPtr pMsg);
 
 		/// <summary>
@@ -169,23 +169,23 @@ namespace Dorlalix.P5.Interop.Express
 		[return: MarshalAs (UnmanagedType.Interface)]
 		GxImage GetImage ();
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (259)]
 		void PaintControl ([In] IntPtr Handle, [In] IntPtr DC, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
 
 		[DispId (261)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		bool NetPreTranslateMessage ([In] IntPtr pMsg);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (262)]
 		void NetSubclassWindow ([In] IntPtr hWnd);
 
-		[TypeLibFunc ((short)65)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId (264)]
 		int OnWndMessage ([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (266)]
 		[return: MarshalAs (UnmanagedType.Interface)]
 		Forms.IControl get_ControlByHandle ([In] IntPtr Handle);
@@ -194,7 +194,7 @@ namespace Dorlalix.P5.Interop.Express
 		/// Declared as an accessor method because the property takes several parameters, which C#
 		/// properties cannot express.
 		/// </summary>
-		[TypeLibFunc ((short)1),
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted),
 		DispId (268)]
 		bool get_PreTranslateAccel ([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
@@ -204,10 +204,10 @@ namespace Dorlalix.P5.Interop.Express
 		/// native code.
 		/// </summary>
 		[DispId (305)]
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		void SaveToStdStream ([In] [MarshalAs (UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
 
-		[TypeLibFunc ((short)1)]
+		[TypeLibFunc (TypeLibFuncFlags.FRestricted)]
 		[DispId (306)]
 		void LoadFromStdStream ([In] [MarshalAs (UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
 
@@ -225,12 +225,12 @@ namespace Dorlalix.P5.Interop.Express
 		/// The setter and getter share DispId 309 because they form one indexed property keyed by
 		/// the derived series type.
 		/// </summary>
-		[TypeLibFunc ((short)64)]
+		[TypeLibFunc (TypeLibFuncFlags.FHidden)]
 		[DispId (309)]
 		void set_DerivedSerieVisible ([In] [ComAliasName ("Dorlalix.P5.Interop.Laner.LnDerivedSerieType")] Laner.LnDerivedSerieType SerieType, [In] bool Result);
 
 		[DispId (309)]
-		[TypeLibFunc ((short)64)]
+		[TypeLibFunc (TypeLibFuncFlags.FHidden)]
 		bool get_DerivedSerieVisible ([In] [ComAliasName ("Dorlalix.P5.Interop.Laner.LnDerivedSerieType")] Laner.LnDerivedSerieType SerieType);
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Express
 	/// Coefficient table of the fitted equation, with TermCount rows and ColumnCount columns.
 	/// </summary>
 	[Guid ("ACE44B36-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType ((short)4160)]
+	[TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ILanerResultsBoxCoefficients
 	{

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Express
 	/// Correlation matrix over the model terms; rows and columns both range over TermCount.
 	/// </summary>
 	[Guid ("ACE44B35-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType (4160)]
+	[TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ILanerResultsBoxCorrelation
 	{
@@ -34,6 +34,6 @@ namespace Dorlalix.P5.Interop.Express
 		double get_Value ([In] int Row, [In] int Col);
 
 		[DispId (105)]
-		string Error { [TypeLibFunc (1)][return: MarshalAs (UnmanagedType.BStr)]get; }
+		string Error { [TypeLibFunc (TypeLibFuncFlags.FRestricted)][return: MarshalAs (UnmanagedType.BStr)]get; }
 	}
 }

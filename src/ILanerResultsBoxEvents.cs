@@ -6,11 +6,11 @@ using Dorlalix.P5.Interop.Forms;
 namespace Dorlalix.P5.Interop.Express
 {
 	/// <summary>
-	/// Event sink for the results panel. TypeLibType 4160 marks it dispatchable and hidden, so
+	/// Event sink for the results panel. TypeLibType marks it dual and dispatchable, so
 	/// events arrive by DispId through IDispatch, not by vtable order.
 	/// </summary>
 	[Guid("ACE44B27-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("OnEnter")]
 	[ComImport]
 	public interface ILanerResultsBoxEvents : IControlEvents

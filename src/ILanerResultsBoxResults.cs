@@ -8,7 +8,7 @@ namespace Dorlalix.P5.Interop.Express
 	/// by vtable order as well as by DispId.
 	/// </summary>
 	[Guid("ACE44B37-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(64)]
+	[TypeLibType(TypeLibTypeFlags.FDual)]
 	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	[ComImport]
 	public interface ILanerResultsBoxResults

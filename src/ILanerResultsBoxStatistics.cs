@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Express
 	/// Statistics are read by position. Index is expected to run from the first item up to Count,
 	/// though the lower bound is not shown.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("ACE44B34-23ED-4036-9FF0-064D455EFE48")]
 	[ComImport]
 	public interface ILanerResultsBoxStatistics

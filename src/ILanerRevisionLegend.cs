@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Express
 	/// or setting colours by key.
 	/// </summary>
 	[Guid("ACE44B21-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ILanerRevisionLegend
 	{

@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Express
 	/// ISeriesTransformationBoxEvents_EventProvider asks for.
 	/// </summary>
 	[Guid("ACE44B23-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("OnEnter")]
 	[ComImport]
 	public interface ISeriesTransformationBoxEvents : IControlEvents

@@ -18,11 +18,11 @@ namespace Dorlalix.P5.Interop.Express
         {
             // No managed body exists for this getter: InternalCall routes the call through the COM
             // wrapper to the native object. The interface is ComImport without an InterfaceType
-            // attribute, so it is treated as dual, and TypeLibType 4160 (0x1000 dispatchable plus
-            // 0x40 dual) says the same. On a dual interface the vtable slot of each member follows
-            // its position in the declaration. This getter therefore takes the first slot after
-            // the IDispatch methods. Moving it, or putting any member above it, would send vtable
-            // calls to the wrong native function. DispId 100 is repeated here and on the property
+            // attribute, so it is treated as dual, and TypeLibType FDual | FDispatchable says the same.
+            // On a dual interface the vtable slot of each member follows its position in the
+            // declaration. This getter therefore takes the first slot after the IDispatch methods.
+            // Moving it, or putting any member above it, would send vtable calls to the wrong
+            // native function. DispId 100 is repeated here and on the property
             // so that late-bound callers reach the same member by that id. Changing either copy
             // would split the two call paths.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

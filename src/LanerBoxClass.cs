@@ -18,22 +18,22 @@ namespace Dorlalix.P5.Interop.Express;
 /// the native type library; changing one routes the call to a different native member.
 /// </summary>
 [ComImport]
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [ComSourceInterfaces("Dorlalix.P5.Interop.Express.ILanerBoxEvents\0\0")]
-[TypeLibType((short)2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [Guid("ACE44B8B-23ED-4036-9FF0-064D455EFE48")]
 public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
 {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(105)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void Save(
         [In]
         [MarshalAs(UnmanagedType.Interface)]
         IXMLDOMElement XMLEl);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(106)]
     public extern virtual void Load(
         [In]
@@ -42,7 +42,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(107)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void AddChild(
         [In]
         [MarshalAs(UnmanagedType.Interface)]
@@ -50,7 +50,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(108)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void RemoveChild(
         [In]
         [MarshalAs(UnmanagedType.Interface)]
@@ -58,14 +58,14 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(110)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void BindComponents(
         [In]
         [MarshalAs(UnmanagedType.Interface)]
         IForeObject ForeObject);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.BStr)]
     [DispId(111)]
     public extern virtual string GetEvent(
@@ -73,7 +73,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
         int EventDispId);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(152)]
     public extern virtual void SetEvent(
         [In] int EventDispId,
@@ -85,7 +85,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
         string EventValue);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(113)]
     public extern virtual void ResolveNames(
         [In]
@@ -95,7 +95,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(114)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual IComponent ResolveName(
         [In]
         [MarshalAs(UnmanagedType.BStr)]
@@ -103,24 +103,24 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(116)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void AfterLoad();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(118)]
     public extern virtual void FreeConnectionPoint(
         [In]
         bool DoFreeComponent);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(151)]
     public extern virtual void BeforeLoad();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(153)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void SetParent(
         [In]
         [MarshalAs(UnmanagedType.Interface)]
@@ -128,16 +128,16 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(154)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void SaveChildList();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(155)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void AfterCreateForm();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(156)]
     public extern virtual bool CheckEventAvailable(
         [In]
@@ -149,7 +149,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(158)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void TestDefault(
         [In]
         [Out]
@@ -164,17 +164,17 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(159)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void LockChildsUpdate();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(160)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void UnlockChildsUpdate();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(161)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void OnBeforeFree();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
@@ -204,7 +204,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
     /// arguments widened to long regardless of process bitness.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     [DispId(226)]
     public extern virtual int SendWindowMessage(
         [In] int Message,
@@ -213,25 +213,25 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(227)]
-    [TypeLibFunc((short)65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     public extern virtual void PostWindowMessage(
         [In] int Message,
         [In] long wParam,
         [In] long lParam);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     [DispId(228)]
     public extern virtual void InternalPreRecreateWindow();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     [DispId(229)]
     public extern virtual void InternalPostRecreateWindow();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(230)]
-    [TypeLibFunc((short)65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     public extern virtual bool WantProcessMouseMessage(
         [In] int X,
         [In] int Y);
@@ -258,13 +258,13 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(251)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public extern virtual void LockAlign(
         [In]
         bool Value);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(253)]
     public extern virtual tagRECT GetRect();
 
@@ -273,7 +273,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
     /// must stay valid for the duration of the call.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(255)]
     public extern virtual bool PreTranslateMessage(
         [In]
@@ -285,7 +285,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
     public extern virtual GxImage GetImage();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(259)]
     public extern virtual void PaintControl(
         [In]
@@ -298,14 +298,14 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
         [In] int Bottom);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(261)]
     public extern virtual bool NetPreTranslateMessage(
         [In]
         nint pMsg);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(262)]
     public extern virtual void NetSubclassWindow(
         [In]
@@ -316,7 +316,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
     /// nint.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     [DispId(264)]
     public extern virtual int OnWndMessage(
         [In]
@@ -326,7 +326,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
         [In] long lParam);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(266)]
     public extern virtual IControl get_ControlByHandle(
@@ -334,7 +334,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
         nint Handle);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(268)]
     public extern virtual bool get_PreTranslateAccel(
         [In]
@@ -401,7 +401,7 @@ public class LanerBoxClass : ILanerBox, LanerBox, ILanerBoxEvents_Event
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(310)]
-    [TypeLibFunc((short)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     public extern virtual ILanerSerie get_SelectedSeries(
         [In] int Index);
 

@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Express
 	/// </summary>
 	[Guid("ACE44B92-23ED-4036-9FF0-064D455EFE48")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	public class LanerBoxResultsBuilderClass : ILanerBoxResultsBuilder, LanerBoxResultsBuilder
 	{

@@ -18,43 +18,43 @@ namespace Dorlalix.P5.Interop.Express
 	/// </summary>
 	[Guid("ACE44B8C-23ED-4036-9FF0-064D455EFE48")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComSourceInterfaces("Dorlalix.P5.Interop.Express.ILanerResultsBoxEvents\0\0")]
 	[ComImport]
 	public class LanerResultsBoxClass : ILanerResultsBox, LanerResultsBox, ILanerResultsBoxEvents_Event
 	{
 		/// <summary>
-		/// TypeLibFunc(1) marks restricted members that the type library hides from script callers;
+		/// FRestricted marks restricted members that the type library hides from script callers;
 		/// they remain callable from .NET.
 		/// </summary>
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(105)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Save([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(106)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void Load([In][MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(107)]
 		public virtual extern void AddChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(108)]
 		public virtual extern void RemoveChild([In][MarshalAs(UnmanagedType.Interface)] IComponent Child);
 
 		[DispId(110)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void BindComponents([In][MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
 
 		[DispId(111)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetEvent([In] int EventDispId);
 
@@ -62,54 +62,54 @@ namespace Dorlalix.P5.Interop.Express
 		/// SetEvent uses DispId 152, outside the 105 to 118 run of its neighbours, so DispIds
 		/// cannot be inferred from position.
 		/// </summary>
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(152)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetEvent([In] int EventDispId, [In][MarshalAs(UnmanagedType.BStr)] string EventName, [In][MarshalAs(UnmanagedType.BStr)] string EventValue);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(113)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void ResolveNames([In][MarshalAs(UnmanagedType.Interface)] IComponent SuperParent);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(114)]
 		public virtual extern IComponent ResolveName([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(116)]
 		public virtual extern void AfterLoad();
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(118)]
 		public virtual extern void FreeConnectionPoint([In] bool DoFreeComponent);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(151)]
 		public virtual extern void BeforeLoad();
 
 		[DispId(153)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetParent([In][MarshalAs(UnmanagedType.Interface)] IControl Parent);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(154)]
 		public virtual extern void SaveChildList();
 
 		[DispId(155)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void AfterCreateForm();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(156)]
 		public virtual extern bool CheckEventAvailable([In] int EventDispId);
 
@@ -117,23 +117,23 @@ namespace Dorlalix.P5.Interop.Express
 		/// Both flags are passed by reference and may be changed by the native side, so callers
 		/// must read them back after the call.
 		/// </summary>
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(158)]
 		public virtual extern void TestDefault([In][Out] ref bool Default, [In][Out] ref bool Cancel);
 
 		[DispId(159)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void LockChildsUpdate();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(160)]
 		public virtual extern void UnlockChildsUpdate();
 
 		[DispId(161)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void OnBeforeFree();
 
@@ -160,28 +160,28 @@ namespace Dorlalix.P5.Interop.Express
 		/// from 32-bit handles must be widened before the call.
 		/// </summary>
 		[DispId(226)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int SendWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
 		[DispId(227)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void PostWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
 		[DispId(228)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void InternalPreRecreateWindow();
 
 		[DispId(229)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void InternalPostRecreateWindow();
 
 		[DispId(230)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern bool WantProcessMouseMessage([In] int X, [In] int Y);
 
 		/// <summary>
@@ -196,19 +196,19 @@ namespace Dorlalix.P5.Interop.Express
 		public virtual extern void SetFocus();
 
 		[DispId(251)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void LockAlign([In] bool Value);
 
 		/// <summary>
 		/// Returns the rectangle by value as a struct, not as a COM interface.
 		/// </summary>
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(253)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern tagRECT GetRect();
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(255)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool PreTranslateMessage([In] IntPtr pMsg);
@@ -219,33 +219,33 @@ namespace Dorlalix.P5.Interop.Express
 		public virtual extern GxImage GetImage();
 
 		[DispId(259)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void PaintControl([In] IntPtr Handle, [In] IntPtr DC, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(261)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool NetPreTranslateMessage([In] IntPtr pMsg);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(262)]
 		public virtual extern void NetSubclassWindow([In] IntPtr hWnd);
 
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId(264)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int OnWndMessage([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(266)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IControl get_ControlByHandle([In] IntPtr Handle);
 
 		[DispId(268)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
@@ -255,11 +255,11 @@ namespace Dorlalix.P5.Interop.Express
 		/// is bound by full strong name, so it must be present at exactly that version.
 		/// </summary>
 		[DispId(305)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SaveToStdStream([In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(306)]
 		public virtual extern void LoadFromStdStream([In][MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] Stream Stream);
@@ -278,10 +278,10 @@ namespace Dorlalix.P5.Interop.Express
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(309)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void set_DerivedSerieVisible([In][ComAliasName("Dorlalix.P5.Interop.Laner.LnDerivedSerieType")] LnDerivedSerieType SerieType, [In] bool Result);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(309)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool get_DerivedSerieVisible([In][ComAliasName("Dorlalix.P5.Interop.Laner.LnDerivedSerieType")] LnDerivedSerieType SerieType);

@@ -11,41 +11,41 @@ namespace Dorlalix.P5.Interop.Express
     /// null terminator ends the list of event source interface names.
     /// </summary>
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Dorlalix.P5.Interop.Express.ISeriesTransformationBoxEvents\0\0")]
     [Guid("ACE44B8A-23ED-4036-9FF0-064D455EFE48")]
     public class SeriesTransformationBoxClass : ISeriesTransformationBox, SeriesTransformationBox, ISeriesTransformationBoxEvents_Event
     {
         /// <summary>
-        /// TypeLibFunc(1) marks the member as restricted, meaning hidden from script callers but
+        /// FRestricted marks the member as restricted, meaning hidden from script callers but
         /// still callable through the interface.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(105)]
         public extern virtual void Save([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
 
         [DispId(106)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void Load([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
 
         [DispId(107)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void AddChild([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
 
         [DispId(108)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void RemoveChild([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
 
         [DispId(110)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void BindComponents([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Fore.IForeObject ForeObject);
 
         /// <summary>
         /// Returns the handler bound to the event with this dispatch id, as a BSTR.
         /// </summary>
         [DispId(111)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string GetEvent([In] int EventDispId);
 
@@ -53,15 +53,15 @@ namespace Dorlalix.P5.Interop.Express
         /// DispId 152 sits between 111 and 113, so dispatch ids do not follow declaration order and
         /// each must keep its exact value.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(152)]
         public extern virtual void SetEvent([In] int EventDispId, [In, MarshalAs(UnmanagedType.BStr)] string EventName, [In, MarshalAs(UnmanagedType.BStr)] string EventValue);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(113)]
         public extern virtual void ResolveNames([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent SuperParent);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(114)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual Dorlalix.P5.Interop.Forms.IComponent ResolveName([In, MarshalAs(UnmanagedType.BStr)] string Name);
@@ -69,39 +69,39 @@ namespace Dorlalix.P5.Interop.Express
         /// <summary>
         /// Dispatch ids 151 and 116 frame a load in the order BeforeLoad, Load, AfterLoad.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(116)]
         public extern virtual void AfterLoad();
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(118)]
         public extern virtual void FreeConnectionPoint([In] bool DoFreeComponent);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(151)]
         public extern virtual void BeforeLoad();
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(153)]
         public extern virtual void SetParent([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IControl Parent);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(154)]
         public extern virtual void SaveChildList();
 
         [DispId(155)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void AfterCreateForm();
 
         [DispId(156)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual bool CheckEventAvailable([In] int EventDispId);
 
         /// <summary>
         /// Both flags are passed by reference, so the native side can change them and the caller
         /// reads the result after the call.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(158)]
         public extern virtual void TestDefault([In, Out] ref bool Default, [In, Out] ref bool Cancel);
 
@@ -109,14 +109,14 @@ namespace Dorlalix.P5.Interop.Express
         /// Must be paired with UnlockChildsUpdate, or child updates stay suspended.
         /// </summary>
         [DispId(159)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void LockChildsUpdate();
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(160)]
         public extern virtual void UnlockChildsUpdate();
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(161)]
         public extern virtual void OnBeforeFree();
 
@@ -134,27 +134,27 @@ namespace Dorlalix.P5.Interop.Express
         public extern virtual Dorlalix.P5.Interop.Forms.IPoint ScreenToClient([In] int X, [In] int Y);
 
         /// <summary>
-        /// TypeLibFunc(65) adds the hidden flag on top of restricted. wParam and lParam are 64-bit
+        /// FHidden on top of FRestricted hides these members too. wParam and lParam are 64-bit
         /// here, so pointer-sized values fit on both 32- and 64-bit processes.
         /// </summary>
         [DispId(226)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public extern virtual int SendWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
         [DispId(227)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public extern virtual void PostWindowMessage([In] int Message, [In] long wParam, [In] long lParam);
 
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(228)]
         public extern virtual void InternalPreRecreateWindow();
 
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(229)]
         public extern virtual void InternalPostRecreateWindow();
 
         [DispId(230)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public extern virtual bool WantProcessMouseMessage([In] int X, [In] int Y);
 
         /// <summary>
@@ -168,10 +168,10 @@ namespace Dorlalix.P5.Interop.Express
         public extern virtual void SetFocus();
 
         [DispId(251)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void LockAlign([In] bool Value);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(253)]
         public extern virtual Dorlalix.P5.Interop.Forms.tagRECT GetRect();
 
@@ -179,7 +179,7 @@ namespace Dorlalix.P5.Interop.Express
         /// pMsg is a raw pointer to a native message structure and must stay valid for the duration
         /// of the call.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(255)]
         public extern virtual bool PreTranslateMessage([In] IntPtr pMsg);
 
@@ -188,18 +188,18 @@ namespace Dorlalix.P5.Interop.Express
         public extern virtual Dorlalix.P5.Interop.Drawing.GxImage GetImage();
 
         [DispId(259)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void PaintControl([In] IntPtr Handle, [In] IntPtr DC, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
 
         [DispId(261)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual bool NetPreTranslateMessage([In] IntPtr pMsg);
 
         [DispId(262)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void NetSubclassWindow([In] IntPtr hWnd);
 
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(264)]
         public extern virtual int OnWndMessage([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 
@@ -208,13 +208,13 @@ namespace Dorlalix.P5.Interop.Express
         /// window handle.
         /// </summary>
         [DispId(266)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual Dorlalix.P5.Interop.Forms.IControl get_ControlByHandle([In] IntPtr Handle);
 
         [DispId(268)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [SpecialName]
         public extern virtual bool get_PreTranslateAccel([In] IntPtr hWnd, [In] int Message, [In] long wParam, [In] long lParam);
 

@@ -10,96 +10,96 @@ namespace Dorlalix.P5.Interop.Express
     /// sheet, map and document source interfaces, so one instance can feed all four views.
     /// </summary>
     [ComImport]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("ACE450BA-23ED-4036-9FF0-064D455EFE48")]
     [ComSourceInterfaces("Dorlalix.P5.Interop.Express.IUiErAnalyzerEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     public class UiErAnalyzerClass : IUiErAnalyzer, UiErAnalyzer, IUiErAnalyzerEvents_Event, IChartSource, ITabSheetSource, IMapSource, Dorlalix.P5.Interop.Forms.IDocumentSource
     {
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(105)]
         public extern virtual void Save([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
 
         [DispId(106)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void Load([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
 
         [DispId(107)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void AddChild([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
 
         [DispId(108)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void RemoveChild([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
 
         [DispId(110)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void BindComponents([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Fore.IForeObject ForeObject);
 
         /// <summary>
         /// Same dispatch ids as the transformation box, so both components answer the same
         /// late-bound component protocol.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(111)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string GetEvent([In] int EventDispId);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(152)]
         public extern virtual void SetEvent([In] int EventDispId, [In, MarshalAs(UnmanagedType.BStr)] string EventName, [In, MarshalAs(UnmanagedType.BStr)] string EventValue);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(113)]
         public extern virtual void ResolveNames([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent SuperParent);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(114)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual Dorlalix.P5.Interop.Forms.IComponent ResolveName([In, MarshalAs(UnmanagedType.BStr)] string Name);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(116)]
         public extern virtual void AfterLoad();
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(118)]
         public extern virtual void FreeConnectionPoint([In] bool DoFreeComponent);
 
         [DispId(151)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void BeforeLoad();
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(153)]
         public extern virtual void SetParent([In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IControl Parent);
 
         [DispId(154)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void SaveChildList();
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(155)]
         public extern virtual void AfterCreateForm();
         
         [DispId(156)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual bool CheckEventAvailable([In] int EventDispId);
         
         [DispId(158)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void TestDefault([In, Out] ref bool Default, [In, Out] ref bool Cancel);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(159)]
         public extern virtual void LockChildsUpdate();
 
         [DispId(160)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void UnlockChildsUpdate();
 
         [DispId(161)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public extern virtual void OnBeforeFree();
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace Dorlalix.P5.Interop.Express
         /// <summary>
         /// Unlike the other source getters, GetMap is restricted.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual Dorlalix.P5.Interop.Map.DxMap GetMap();
 

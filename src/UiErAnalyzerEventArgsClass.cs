@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Express
     [ComImport]
     [Guid("ACE44B88-23ED-4036-9FF0-064D455EFE48")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class UiErAnalyzerEventArgsClass : IUiErAnalyzerEventArgs, UiErAnalyzerEventArgs
     {
         /// <summary>
