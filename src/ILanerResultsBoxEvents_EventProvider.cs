@@ -85,7 +85,7 @@ namespace Dorlalix.P5.Interop.Express
                         ILanerResultsBoxEvents_SinkHelper Sink = (ILanerResultsBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
                         Delegate sinkDelegate = hooked(Sink);
 
-                        if (sinkDelegate != null && sinkDelegate.Equals(value) == true)
+                        if (sinkDelegate != null && sinkDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(Sink.m_dwCookie);

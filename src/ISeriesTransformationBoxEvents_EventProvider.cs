@@ -126,7 +126,7 @@ namespace Dorlalix.P5.Interop.Express
                                 // Delegate equality compares target and method, so a new delegate
                                 // made from the same method and instance matches the one that was
                                 // added. Only the first match is removed.
-                                if (Sink.m_OnEnterDelegate.Equals(value) == true)
+                                if (Sink.m_OnEnterDelegate.Equals(value))
                                 {
                                     // The sink leaves the list before Unadvise, and the loop stops
                                     // right after. The shifted indices and the stale len are never
@@ -209,7 +209,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnExitDelegate != null)
                             {
-                                if (Sink.m_OnExitDelegate.Equals(value) == true)
+                                if (Sink.m_OnExitDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -277,7 +277,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnKeyDownDelegate != null)
                             {
-                                if (Sink.m_OnKeyDownDelegate.Equals(value) == true)
+                                if (Sink.m_OnKeyDownDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -343,7 +343,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnKeyPressDelegate != null)
                             {
-                                if (Sink.m_OnKeyPressDelegate.Equals(value) == true)
+                                if (Sink.m_OnKeyPressDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -408,7 +408,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnKeyUpDelegate != null)
                             {
-                                if (Sink.m_OnKeyUpDelegate.Equals(value) == true)
+                                if (Sink.m_OnKeyUpDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -473,7 +473,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnMouseWheelDelegate != null)
                             {
-                                if (Sink.m_OnMouseWheelDelegate.Equals(value) == true)
+                                if (Sink.m_OnMouseWheelDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -538,7 +538,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnClickDelegate != null)
                             {
-                                if (Sink.m_OnClickDelegate.Equals(value) == true)
+                                if (Sink.m_OnClickDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -605,7 +605,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnDblClickDelegate != null)
                             {
-                                if (Sink.m_OnDblClickDelegate.Equals(value) == true)
+                                if (Sink.m_OnDblClickDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -670,7 +670,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnMouseDownDelegate != null)
                             {
-                                if (Sink.m_OnMouseDownDelegate.Equals(value) == true)
+                                if (Sink.m_OnMouseDownDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -735,7 +735,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnMouseUpDelegate != null)
                             {
-                                if (Sink.m_OnMouseUpDelegate.Equals(value) == true)
+                                if (Sink.m_OnMouseUpDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -801,7 +801,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnMouseMoveDelegate != null)
                             {
-                                if (Sink.m_OnMouseMoveDelegate.Equals(value) == true)
+                                if (Sink.m_OnMouseMoveDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -866,7 +866,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnDragDropDelegate != null)
                             {
-                                if (Sink.m_OnDragDropDelegate.Equals(value) == true)
+                                if (Sink.m_OnDragDropDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -931,7 +931,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnDragEnterDelegate != null)
                             {
-                                if (Sink.m_OnDragEnterDelegate.Equals(value) == true)
+                                if (Sink.m_OnDragEnterDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -996,7 +996,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnDragLeaveDelegate != null)
                             {
-                                if (Sink.m_OnDragLeaveDelegate.Equals(value) == true)
+                                if (Sink.m_OnDragLeaveDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -1061,7 +1061,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnDragOverDelegate != null)
                             {
-                                if (Sink.m_OnDragOverDelegate.Equals(value) == true)
+                                if (Sink.m_OnDragOverDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -1126,7 +1126,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnBeginDragDelegate != null)
                             {
-                                if (Sink.m_OnBeginDragDelegate.Equals(value) == true)
+                                if (Sink.m_OnBeginDragDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
@@ -1191,7 +1191,7 @@ namespace Dorlalix.P5.Interop.Express
 
                             if (Sink.m_OnKeyPreviewDelegate != null)
                             {
-                                if (Sink.m_OnKeyPreviewDelegate.Equals(value) == true)
+                                if (Sink.m_OnKeyPreviewDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(Sink.m_dwCookie);

@@ -100,7 +100,7 @@ namespace Dorlalix.P5.Interop.Express {
                             IUiErAnalyzerEvents_SinkHelper SinkHelper = (IUiErAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[n32_I];
                             // Delegate equality compares target and method, so only the first
                             // matching sink is removed even if a handler was added more than once.
-                            if (SinkHelper.m_OnBeforeExecuteDelegate != null && SinkHelper.m_OnBeforeExecuteDelegate.Equals(handler) == true) {
+                            if (SinkHelper.m_OnBeforeExecuteDelegate != null && SinkHelper.m_OnBeforeExecuteDelegate.Equals(handler)) {
                                 // The entry is removed before Unadvise, so if Unadvise throws the
                                 // sink has already left the list.
                                 m_aEventSinkHelpers.RemoveAt(n32_I);
@@ -168,7 +168,7 @@ namespace Dorlalix.P5.Interop.Express {
                             IUiErAnalyzerEvents_SinkHelper SinkHelper = (IUiErAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[n32_I];
                             // Works like the before-execute removal, but matches on the
                             // after-execute delegate, so sinks holding other events are skipped.
-                            if (SinkHelper.m_OnAfterExecuteDelegate != null && SinkHelper.m_OnAfterExecuteDelegate.Equals(handler) == true) {
+                            if (SinkHelper.m_OnAfterExecuteDelegate != null && SinkHelper.m_OnAfterExecuteDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(n32_I);
                                 m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                                 if (1 >= n32_Count) {
@@ -228,7 +228,7 @@ namespace Dorlalix.P5.Interop.Express {
                             IUiErAnalyzerEvents_SinkHelper SinkHelper = (IUiErAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[n32_I];
                             // Each sink holds a single delegate, so only sinks created by the
                             // layout-changed add can match here.
-                            if (SinkHelper.m_OnLayoutChangedDelegate != null && SinkHelper.m_OnLayoutChangedDelegate.Equals(handler) == true) {
+                            if (SinkHelper.m_OnLayoutChangedDelegate != null && SinkHelper.m_OnLayoutChangedDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(n32_I);
                                 m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                                 if (1 >= n32_Count) {
@@ -288,7 +288,7 @@ namespace Dorlalix.P5.Interop.Express {
                             IUiErAnalyzerEvents_SinkHelper SinkHelper = (IUiErAnalyzerEvents_SinkHelper)m_aEventSinkHelpers[n32_I];
                             // Once the last sink of any event type is removed, the shared
                             // connection point is released.
-                            if (SinkHelper.m_OnSelectionChangedDelegate != null && SinkHelper.m_OnSelectionChangedDelegate.Equals(handler) == true) {
+                            if (SinkHelper.m_OnSelectionChangedDelegate != null && SinkHelper.m_OnSelectionChangedDelegate.Equals(handler)) {
                                 m_aEventSinkHelpers.RemoveAt(n32_I);
                                 m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                                 if (1 >= n32_Count) {
